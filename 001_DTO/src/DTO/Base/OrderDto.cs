@@ -1,0 +1,6 @@
+namespace DTO.Base
+{
+    public class OrderDto : DtoBase<int>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DTO.Base
+{
+    public class SupplierDto : DtoBase<int>
+    {
+    }
+}
