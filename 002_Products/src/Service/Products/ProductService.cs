@@ -14,12 +14,12 @@ namespace Service.Products
         /// <summary>
         /// 产品DAO
         /// </summary>
-        private IProductDao ProductDao { get; set; }
+        public IProductDao ProductDao { get; set; }
 
         /// <summary>
         /// 日志记录
         /// </summary>
-        private ILogHelper LogHelper { get; set; }
+        public ILogHelper LogHelper { get; set; }
 
         #endregion
 

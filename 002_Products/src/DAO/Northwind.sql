@@ -1,0 +1,7 @@
+CREATE TABLE Products (
+    ProductID INTEGER PRIMARY KEY,
+    ProductName TEXT NOT NULL,
+    QuantityPerUnit TEXT,
+    UnitPrice NUMERIC,
+    UnitsInStock INTEGER
+);
