@@ -38,8 +38,8 @@ namespace DAO
                         item.Id = reader.GetInt32(0);
                         item.ProductName = reader.GetString(1);
                         item.QuantityPerUnit = reader.IsDBNull(2) ? null : reader.GetString(2);
-                        item.UnitPrice = reader.IsDBNull(3) ? (decimal?)null : reader.GetDecimal(3);
-                        item.UnitsInStock = reader.IsDBNull(4) ? (short?)null : reader.GetInt16(4);
+                        item.UnitPrice = reader.IsDBNull(3) ? null : reader.GetDecimal(3);
+                        item.UnitsInStock = reader.IsDBNull(4) ? null : reader.GetInt16(4);
 
                         products.Add(item);
                     }
